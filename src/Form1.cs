@@ -28,7 +28,7 @@ namespace PhanMemChuyenDoi
         {
             // Converting through dong: USD to EUR gives 23300 / 26522.39 ≈ 0.878 per dollar.
             temp = tempChangeFrom / tempChangeTo;
-            txbChangeTo.Text = (temp * Convert.ToDouble(txbChangeFrom.Text)).ToString();
+            txbChangeTo.Text = double.TryParse(txbChangeFrom.Text, out double amount) ? (temp * amount).ToString() : "";
         }
 
         private void cbChangeFrom_SelectedIndexChanged(object sender, EventArgs e)

@@ -47,6 +47,11 @@ namespace PhanMemChuyenDoi.Tests
             using (var form = Open())
             {
                 Assert.Equal(87.850, Convert(form, "USD", "EUR", "100"), 3);
+
+                // An amount that is no number converts to nothing, and the old result goes.
+                Find<TextBox>(form, "txbChangeFrom").Text = "abc";
+                Find<Button>(form, "btnChange").PerformClick();
+                Assert.Equal("", Find<TextBox>(form, "txbChangeTo").Text);
             }
         }
 
