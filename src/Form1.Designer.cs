@@ -89,7 +89,7 @@ namespace PhanMemChuyenDoi
             this.btnChange.TabIndex = 4;
             this.btnChange.Text = "CHUYỂN ĐỔI";
             this.btnChange.UseVisualStyleBackColor = true;
-            this.btnChange.Click += new System.EventHandler(this.button1_Click);
+            this.btnChange.Click += new System.EventHandler(this.btnChange_Click);
             // btnSwitch
             this.btnSwitch.Location = new System.Drawing.Point(209, 56);
             this.btnSwitch.Name = "btnSwitch";

@@ -24,7 +24,7 @@ namespace PhanMemChuyenDoi
             cbChangeTo.DataSource = unit.ListUnit1;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnChange_Click(object sender, EventArgs e)
         {
             // Converting through dong: USD to EUR gives 23300 / 26522.39 ≈ 0.878 per dollar.
             temp = tempChangeFrom / tempChangeTo;
