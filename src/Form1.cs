@@ -6,7 +6,6 @@ namespace PhanMemChuyenDoi
     public partial class Form1 : Form
     {
 
-        private double temp;
         private double tempChangeFrom;
         private double tempChangeTo;
         Unit unit = new Unit();
@@ -27,8 +26,7 @@ namespace PhanMemChuyenDoi
         private void btnChange_Click(object sender, EventArgs e)
         {
             // Converting through dong: USD to EUR gives 23300 / 26522.39 ≈ 0.878 per dollar.
-            temp = tempChangeFrom / tempChangeTo;
-            txbChangeTo.Text = double.TryParse(txbChangeFrom.Text, out double amount) ? (temp * amount).ToString() : "";
+            txbChangeTo.Text = double.TryParse(txbChangeFrom.Text, out double amount) ? (tempChangeFrom / tempChangeTo * amount).ToString() : "";
         }
 
         private void cbChangeFrom_SelectedIndexChanged(object sender, EventArgs e)
