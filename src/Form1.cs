@@ -6,8 +6,8 @@ namespace PhanMemChuyenDoi
     public partial class Form1 : Form
     {
 
-        private double tempChangeFrom;
-        private double tempChangeTo;
+        private double rateChangeFrom;
+        private double rateChangeTo;
         Unit unit = new Unit();
         PriceChange prc = new PriceChange();
         public Form1()
@@ -26,19 +26,19 @@ namespace PhanMemChuyenDoi
         private void btnChange_Click(object sender, EventArgs e)
         {
             // Converting through dong: USD to EUR gives 23300 / 26522.39 ≈ 0.878 per dollar.
-            txbChangeTo.Text = double.TryParse(txbChangeFrom.Text, out double amount) ? (tempChangeFrom / tempChangeTo * amount).ToString() : "";
+            txbChangeTo.Text = double.TryParse(txbChangeFrom.Text, out double amount) ? (rateChangeFrom / rateChangeTo * amount).ToString() : "";
         }
 
         private void cbChangeFrom_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox c = sender as ComboBox;
-            tempChangeFrom = prc.Unit[c.SelectedIndex];
+            rateChangeFrom = prc.Unit[c.SelectedIndex];
         }
 
         private void cbChangeTo_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox c = sender as ComboBox;
-            tempChangeTo = prc.Unit[c.SelectedIndex];
+            rateChangeTo = prc.Unit[c.SelectedIndex];
         }
 
         private void btnSwitch_Click(object sender, EventArgs e)
