@@ -17,10 +17,10 @@ namespace PhanMemChuyenDoi
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            cbChangeFrom.DataSource = unit.ListUnit;
+            cbChangeFrom.DataSource = unit.ListUnitFrom;
             // Separate arrays keep the two combo boxes from sharing one binding position, so each
             // holds its own selection.
-            cbChangeTo.DataSource = unit.ListUnit1;
+            cbChangeTo.DataSource = unit.ListUnitTo;
         }
 
         private void btnChange_Click(object sender, EventArgs e)
@@ -54,7 +54,7 @@ namespace PhanMemChuyenDoi
     public class PriceChange
     {
         /// <summary>
-        /// Rates are dong per one unit, in the same order as Unit.ListUnit, so a combo index picks
+        /// Rates are dong per one unit, in the same order as Unit.ListUnitFrom, so a combo index picks
         /// the matching rate; VND is 1 as the base.
         /// </summary>
         public float[] Unit = { 1, 23300,  26522.39f,  29549.71f, 204.61f, 
@@ -62,7 +62,7 @@ namespace PhanMemChuyenDoi
     }
     public class Unit
     {
-        public string[] ListUnit = { "VND", "USD", "EUR", "GBP", "JPY", "KRW", "CNY", "SGD" };
-        public string[] ListUnit1 = { "VND", "USD", "EUR", "GBP", "JPY", "KRW", "CNY", "SGD" };
+        public string[] ListUnitFrom = { "VND", "USD", "EUR", "GBP", "JPY", "KRW", "CNY", "SGD" };
+        public string[] ListUnitTo = { "VND", "USD", "EUR", "GBP", "JPY", "KRW", "CNY", "SGD" };
     }
 }
