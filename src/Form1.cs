@@ -9,7 +9,7 @@ namespace PhanMemChuyenDoi
         private double rateChangeFrom;
         private double rateChangeTo;
         Unit unit = new Unit();
-        PriceChange prc = new PriceChange();
+        PriceChange priceChange = new PriceChange();
         public Form1()
         {
             InitializeComponent();
@@ -32,13 +32,13 @@ namespace PhanMemChuyenDoi
         private void cbChangeFrom_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox c = sender as ComboBox;
-            rateChangeFrom = prc.Unit[c.SelectedIndex];
+            rateChangeFrom = priceChange.Unit[c.SelectedIndex];
         }
 
         private void cbChangeTo_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox c = sender as ComboBox;
-            rateChangeTo = prc.Unit[c.SelectedIndex];
+            rateChangeTo = priceChange.Unit[c.SelectedIndex];
         }
 
         private void btnSwitch_Click(object sender, EventArgs e)
