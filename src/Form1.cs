@@ -32,13 +32,13 @@ namespace PhanMemChuyenDoi
         private void cbChangeFrom_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox c = sender as ComboBox;
-            rateChangeFrom = priceChange.Unit[c.SelectedIndex];
+            rateChangeFrom = priceChange.UnitPrice[c.SelectedIndex];
         }
 
         private void cbChangeTo_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox c = sender as ComboBox;
-            rateChangeTo = priceChange.Unit[c.SelectedIndex];
+            rateChangeTo = priceChange.UnitPrice[c.SelectedIndex];
         }
 
         private void btnSwitch_Click(object sender, EventArgs e)
@@ -57,7 +57,7 @@ namespace PhanMemChuyenDoi
         /// Rates are dong per one unit, in the same order as Unit.ListUnitFrom, so a combo index picks
         /// the matching rate; VND is 1 as the base.
         /// </summary>
-        public float[] Unit = { 1, 23300,  26522.39f,  29549.71f, 204.61f, 
+        public float[] UnitPrice = { 1, 23300,  26522.39f,  29549.71f, 204.61f, 
                                 18.88f, 3361, 16814.71f};
     }
     public class Unit
